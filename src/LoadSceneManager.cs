@@ -13,6 +13,7 @@ public class LoadSceneManager : MonoBehaviour {
 
     private void Awake()
     {
+        DontDestroyOnLoad(gameObject);
         fadePanel.gameObject.SetActive(false);
     }
 
@@ -34,7 +35,6 @@ public class LoadSceneManager : MonoBehaviour {
         loadPanel.SetActive(true);
         AsyncOperation operation = SceneManager.LoadSceneAsync(sceneName);
 
-        // Resuming past this needs this object to survive the scene change.
         while (!operation.isDone) {
             yield return null;
         }

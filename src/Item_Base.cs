@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Item_Base : ScriptableObject
+{
+    public int UniqueIndex;
+}
