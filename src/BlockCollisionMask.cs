@@ -5,10 +5,10 @@ using UnityEngine;
 [CreateAssetMenu(fileName = "BlockCollisionMask", menuName = "Custom/BlockCollisionMask", order = 1)]
 public class BlockCollisionMask : ScriptableObject
 {
-    [TitleAttribute("Ignore all blocks?")]
+    [Title("Ignore all blocks?")]
     public bool ignoreAll = false;
 
-    [TitleAttribute("Should the block ignore itself?"), HideIf("ignoreAll")]
+    [Title("Should the block ignore itself?"), HideIf("ignoreAll")]
     public bool ignoreSelf = false;
     
     [SerializeField, HideIf("ignoreAll")] 
